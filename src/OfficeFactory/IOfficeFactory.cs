@@ -1,4 +1,5 @@
 using PrinoVex.Office;
+using IOffice = PrinoVex.Office.IOffice;
 
 namespace PrinoVex.OfficeFactory
 {
