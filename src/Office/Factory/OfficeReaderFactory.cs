@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using PrinoVex.OfficeFactory;
 using PrinoVex.Office.Word;
 using PrinoVex.Office.Excel;
@@ -17,7 +18,7 @@ namespace PrinoVex.Office.Factory
         /// <summary>
         /// Default Constructor to Create the Instance of the Repair Tools Class.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public OfficeReaderFactory()
         {
             // Validation runs once per factory, before any tool can be created through it.
@@ -31,7 +32,7 @@ namespace PrinoVex.Office.Factory
         /// </summary>
         /// <param name="p_strFilePath">Office File path as fully Qualified Path.</param>
         /// <returns>Instance of IOfficeReader</returns>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public override IOfficeReader CreateInstance(string p_strFilePath)
         {
             // The mode is re-read from configuration on every call, so a configuration change
