@@ -1,5 +1,4 @@
-using PrinoVex.Office;
-using IOffice = PrinoVex.Office.IOffice;
+using PrinoVex.Office.IOffice;
 
 namespace PrinoVex.OfficeFactory
 {
@@ -10,6 +9,6 @@ namespace PrinoVex.OfficeFactory
 
         }
 
-        public abstract IOffice.IOfficeReader CreateInstance(string p_strFilePath);
+        public abstract IOfficeReader CreateInstance(string p_strFilePath);
     }
 }
